@@ -1,0 +1,7 @@
+using Ixtetor.Vcp.AspNetCore.Mvc.UI.RazorPages;
+
+namespace Ixtetor.CmsKit.Pro.Admin.Web.Pages;
+
+public abstract class AdminPageModel : VcpPageModel
+{
+}
