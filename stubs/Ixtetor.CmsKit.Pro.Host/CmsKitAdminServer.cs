@@ -76,7 +76,10 @@ public class CmsKitAdminServer : IFaqSectionAdminAppService, IFaqQuestionAdminAp
             poll.ResultShowingEndDate = input.ResultShowingEndDate;
             poll.ShowVoteCount = input.ShowVoteCount;
             poll.ShowResultWithoutGivingVote = input.ShowResultWithoutGivingVote;
-            poll.ExtraProperties = input.ExtraProperties;
+            foreach (var (name, value) in input.ExtraProperties)
+            {
+                poll.ExtraProperties[name] = value;
+            }
             poll.PollOptions = input.PollOptions
                 .Select(x => new PollOptionDto { Id = x.Id ?? Guid.NewGuid(), Text = x.Text, Order = x.Order })
                 .ToList();
