@@ -32,7 +32,7 @@ public class CmsKitHost : WebApplicationFactory<Program>
           "newsletterRecords": [
             { "id": "77777777-7777-7777-7777-777777777777", "emailAddress": "ann@example.com", "creationTime": "2026-11-20T10:00:00",
               "preferences": [ { "preference": "Weekly", "source": "Blog", "sourceUrl": "https://example.com/short" },
-                               { "preference": "Monthly", "source": "Home", "sourceUrl": "https://example.com/aaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaa" } ] }
+                               { "preference": "Monthly", "source": "Home", "sourceUrl": "https://example.com/aaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaa" } ] }
           ]
         }
         """;
