@@ -56,6 +56,12 @@ public class CmsKitHost : WebApplicationFactory<Program>
         }
     }
 
+    protected override void Dispose(bool disposing)
+    {
+        base.Dispose(disposing);
+        File.Delete(DataFile);
+    }
+
     /// <summary>
     /// Gets the form at the url, then posts the fields to it with the form's antiforgery token.
     /// </summary>
