@@ -1,15 +1,4 @@
-using System.IO;
 using System.Threading.Tasks;
-using Ixtetor.CmsKit.Pro.Admin.Web.Pages.CmsKit.PageFeedbacks;
-using Microsoft.AspNetCore.Http;
-using Microsoft.AspNetCore.Mvc;
-using Microsoft.AspNetCore.Mvc.Abstractions;
-using Microsoft.AspNetCore.Mvc.ModelBinding;
-using Microsoft.AspNetCore.Mvc.Rendering;
-using Microsoft.AspNetCore.Mvc.ViewEngines;
-using Microsoft.AspNetCore.Mvc.ViewFeatures;
-using Microsoft.AspNetCore.Routing;
-using Microsoft.Extensions.DependencyInjection;
 using Xunit;
 
 namespace Ixtetor.CmsKit.Pro.Admin.Web.Tests;
@@ -17,38 +6,14 @@ namespace Ixtetor.CmsKit.Pro.Admin.Web.Tests;
 public class PageFeedbackTests
 {
     [Fact]
-    public async Task Settings_view_renders_as_a_partial_with_the_values_of_its_dto()
+    public async Task Settings_view_renders_in_the_host_with_the_values_of_its_dto()
     {
         using var host = new CmsKitHost();
-        using var scope = host.Services.CreateScope();
-        var httpContext = new DefaultHttpContext { RequestServices = scope.ServiceProvider };
-        var actionContext = new ActionContext(httpContext, new RouteData(), new ActionDescriptor());
-        var view = scope.ServiceProvider.GetRequiredService<ICompositeViewEngine>().GetView(null, "/Pages/CmsKit/PageFeedbacks/PageFeedbacks.cshtml", false).EnsureSuccessful(null).View;
-        var viewData = new ViewDataDictionary<PageFeedbackViewDto>(scope.ServiceProvider.GetRequiredService<IModelMetadataProvider>(), new ModelStateDictionary())
-        {
-            Model = new PageFeedbackViewDto
-            {
-                EntityType = "Blog",
-                EntityTypes = [new SelectListItem("Page", "Page"), new SelectListItem("Blog", "Blog")],
-                EntityId = "post-1",
-                HeaderVisible = true,
-                HeaderText = "Was this helpful?",
-                YesButtonText = "Yes!",
-                VeryHelpfulText = "Very helpful",
-                NoButtonText = "No!",
-                NeedsImprovementText = "Needs work",
-                SubmitButtonText = "Send",
-                UserNotePlaceholder = "Tell us more",
-                ThankYouMessageTitle = "Thanks",
-                ThankYouMessageDescription = "We read every note"
-            }
-        };
-        var writer = new StringWriter();
-        var tempData = new TempDataDictionary(httpContext, scope.ServiceProvider.GetRequiredService<ITempDataProvider>());
 
-        await view.RenderAsync(new ViewContext(actionContext, view, viewData, tempData, writer, new HtmlHelperOptions()));
+        var html = await host.CreateClient().GetStringAsync("/PageFeedbackSettings?EntityType=Blog&EntityTypes[0].Value=Page&EntityTypes[0].Text=Page&EntityTypes[1].Value=Blog&EntityTypes[1].Text=Blog"
+            + "&EntityId=post-1&HeaderVisible=true&HeaderText=Was%20this%20helpful%3F&YesButtonText=Yes!&VeryHelpfulText=Very%20helpful&NoButtonText=No!&NeedsImprovementText=Needs%20work"
+            + "&SubmitButtonText=Send&UserNotePlaceholder=Tell%20us%20more&ThankYouMessageTitle=Thanks&ThankYouMessageDescription=We%20read%20every%20note");
 
-        var html = writer.ToString();
         Assert.Matches("<option value=\"Page\">Page</option>\\s*<option selected=\"selected\" value=\"Blog\">Blog</option>", html);
         Assert.Contains("<input checked=\"checked\" class=\"form-check-input\" data-val=\"true\" data-val-required=\"The HeaderVisible field is required.\" id=\"HeaderVisible\"", html);
         Assert.Contains("<input class=\"form-check-input\" data-val=\"true\" data-val-required=\"The ReverseButtons field is required.\" id=\"ReverseButtons\"", html);

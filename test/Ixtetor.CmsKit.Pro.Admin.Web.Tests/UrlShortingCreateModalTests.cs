@@ -23,7 +23,7 @@ public class UrlShortingCreateModalTests
         Assert.Contains("<input class=\"form-check-input\" id=\"ViewModel_EnableRegex\" name=\"ViewModel.EnableRegex\" type=\"checkbox\" value=\"true\" />", html);
         Assert.Contains("name=\"ViewModel.EnableBranch\" type=\"checkbox\" value=\"true\" />", html);
         Assert.DoesNotContain("type=\"hidden\" value=\"false\"", html);
-        Assert.Equal(regexIgnoreCase, html.Contains("id=\"create-modal-test-area\" data-ignore-case=\"true\""));
+        Assert.Contains($"id=\"create-modal-test-area\" data-ignore-case=\"{regexIgnoreCase}\"", html);
     }
 
     [Fact]

@@ -1,8 +1,8 @@
 using Ixtetor.CmsKit.Localization;
 using Ixtetor.Vcp.AspNetCore.Mvc.UI.Layout;
-using Microsoft.AspNetCore.Mvc.Localization;
 using Microsoft.AspNetCore.Mvc.Razor.Internal;
 using Microsoft.AspNetCore.Mvc.RazorPages;
+using Microsoft.Extensions.Localization;
 
 namespace Ixtetor.CmsKit.Pro.Admin.Web.Pages;
 
@@ -12,7 +12,7 @@ namespace Ixtetor.CmsKit.Pro.Admin.Web.Pages;
 public abstract class AdminPageBase : Page
 {
     [RazorInject]
-    public IHtmlLocalizer<CmsKitResource> L { get; set; }
+    public IStringLocalizer<CmsKitResource> L { get; set; }
 
     [RazorInject]
     public PageLayout PageLayout { get; set; }
