@@ -49,7 +49,9 @@ public class CmsKitAdminServer : IFaqSectionAdminAppService, IFaqQuestionAdminAp
     {
         lock (_data)
         {
-            return Task.FromResult(_data.Polls.Single(x => x.Id == id));
+            // A copy, as a service hands out, so that what a page changes in it stays out of the data.
+            var poll = JsonSerializer.Serialize(_data.Polls.Single(x => x.Id == id), JsonOptions);
+            return Task.FromResult(JsonSerializer.Deserialize<PollWithDetailsDto>(poll, JsonOptions));
         }
     }
 

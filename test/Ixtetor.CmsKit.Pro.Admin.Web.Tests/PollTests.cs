@@ -1,4 +1,6 @@
+using System;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Threading.Tasks;
 using Ixtetor.CmsKit.Pro.Admin.Web.Pages.CmsKit.Polls;
@@ -56,6 +58,30 @@ public class PollTests
         var data = File.ReadAllText(host.DataFile);
         Assert.Contains("\"question\": \"Nicest colour?\"", data);
         Assert.Contains("\"Note\": \"from the file\"", data);
+    }
+
+    [Fact]
+    public async Task Unset_extension_properties_render_and_an_unticked_box_is_saved()
+    {
+        ObjectExtensionManager.Instance
+            .AddOrUpdateProperty<EditModalModel.PollEditViewModel, DayOfWeek>("Day")
+            .AddOrUpdateProperty<EditModalModel.PollEditViewModel, bool>("Featured")
+            .AddOrUpdateProperty<EditModalModel.PollEditViewModel, string>("Author")
+            .GetProperties<EditModalModel.PollEditViewModel>().Single(x => x.Name == "Author").Lookup.Url = "/api/authors";
+        using var host = new CmsKitHost();
+        var client = host.CreateClient();
+
+        var html = await client.GetStringAsync(Url);
+
+        Assert.Matches("name=\"ViewModel.ExtraProperties\\[Day\\]\"><option selected=\"selected\" value=\"Sunday\">Sunday</option>\\s*<option value=\"Monday\">", html);
+        Assert.Contains("name=\"ViewModel.ExtraProperties[Author]\"></select>", html);
+        Assert.Contains("<input name=\"ViewModel.ExtraProperties[Featured]\" type=\"hidden\" value=\"false\" />", html);
+        foreach (var featured in new[] { "true", "false" })
+        {
+            await CmsKitHost.PostFormAsync(client, Url, new() { ["ViewModel.StartDate"] = "2026-12-01T09:00:00", ["ViewModel.ExtraProperties[Featured]"] = featured });
+            Assert.Contains($"\"Featured\": \"{featured}\"", File.ReadAllText(host.DataFile));
+        }
+        Assert.DoesNotContain("\"Day\"", File.ReadAllText(host.DataFile));
     }
 
     [Fact]

@@ -16,6 +16,14 @@ public interface IHasExtraProperties
 [ModelBinder(typeof(ExtraPropertyDictionaryModelBinder))]
 public class ExtraPropertyDictionary : Dictionary<string, object>
 {
+    /// <summary>
+    /// A property that isn't set reads as null, so a form shows it empty.
+    /// </summary>
+    public new object this[string name]
+    {
+        get => this.GetValueOrDefault(name);
+        set => base[name] = value;
+    }
 }
 
 public class ExtraPropertyDictionaryModelBinder : IModelBinder
@@ -41,13 +49,15 @@ public static class ExtraPropertiesExtensions
     }
 
     /// <summary>
-    /// Turns the stored value of the property, such as its name, into a value of the enum.
+    /// Turns the stored value of the property, such as its name, into a value of the enum; an unset
+    /// property becomes the enum's default value.
     /// </summary>
     public static void ToEnum(this ExtraPropertyDictionary extraProperties, string name, Type enumType)
     {
-        if (extraProperties.TryGetValue(name, out var value) && value != null && value.GetType() != enumType)
+        var value = extraProperties[name];
+        if (value?.GetType() != enumType)
         {
-            extraProperties[name] = Enum.Parse(enumType, value.ToString(), true);
+            extraProperties[name] = value == null ? Activator.CreateInstance(enumType) : Enum.Parse(enumType, value.ToString(), true);
         }
     }
 }

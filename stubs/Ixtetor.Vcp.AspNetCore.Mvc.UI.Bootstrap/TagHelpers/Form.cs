@@ -98,9 +98,14 @@ public class VcpInputTagHelper : VcpFormControlTagHelper
         }
         if (InputType == "checkbox" || AspFor.Metadata.UnderlyingOrModelType == typeof(bool))
         {
-            // Only the box itself: an unticked box posts nothing, so a bool stays false and a bool? null.
+            // A bool's box alone: unticked, it posts nothing, so a bool stays false and a bool? null. An
+            // extra property's box also posts false, since the server keeps an extra property not posted.
             var checkBox = Generator.GenerateCheckBox(ViewContext, explorer, AspFor.Name, null, new { @class = "form-check-input" });
             Render(output, "form-check mb-3", "form-check-label", checkBox, false);
+            if (AspFor.Metadata.UnderlyingOrModelType != typeof(bool))
+            {
+                output.Content.AppendHtml(Generator.GenerateHiddenForCheckbox(ViewContext, explorer, AspFor.Name));
+            }
             return;
         }
         var input = Generator.GenerateTextBox(ViewContext, explorer, AspFor.Name, Value ?? explorer.Model, Format, new { @class = "form-control" });
@@ -125,7 +130,8 @@ public class VcpSelectTagHelper : VcpFormControlTagHelper
     }
 
     /// <summary>
-    /// The page model's property that SelectItems names, else the values of the enum.
+    /// The page model's property that SelectItems names, else the values of the enum; a select of
+    /// another type, such as one whose items come from an API, has none here.
     /// </summary>
     private IEnumerable<SelectListItem> GetItems()
     {
@@ -135,7 +141,8 @@ public class VcpSelectTagHelper : VcpFormControlTagHelper
             var model = ViewContext.ViewData.Model;
             return (IEnumerable<SelectListItem>)model.GetType().GetProperty(attribute.ItemsListPropertyName).GetValue(model);
         }
-        return Enum.GetNames(AspFor.ModelExplorer.ModelType).Select(name => new SelectListItem(name, name));
+        var type = AspFor.ModelExplorer.ModelType;
+        return type.IsEnum ? Enum.GetNames(type).Select(name => new SelectListItem(name, name)) : Enumerable.Empty<SelectListItem>();
     }
 }
 
