@@ -45,7 +45,7 @@ public static class ExtraPropertiesExtensions
 {
     public static object GetProperty(this IHasExtraProperties source, string name)
     {
-        return source.ExtraProperties.GetValueOrDefault(name);
+        return source.ExtraProperties[name];
     }
 
     /// <summary>
