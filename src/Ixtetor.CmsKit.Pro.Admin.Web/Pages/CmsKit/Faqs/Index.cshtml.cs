@@ -7,7 +7,6 @@ using Microsoft.AspNetCore.Mvc;
 using Microsoft.AspNetCore.Mvc.Rendering;
 using Ixtetor.Vcp.AspNetCore.Mvc.UI.Bootstrap.TagHelpers.Form;
 using Ixtetor.CmsKit.Pro.Admin.Faqs;
-using Ixtetor.CmsKit.Pro.Admin.Web.Pages.CmsKit.Faqs;
 
 namespace Ixtetor.CmsKit.Pro.Admin.Web.Pages.CmsKit.Faqs;
 
@@ -30,7 +29,7 @@ public class IndexModel : AdminPageModel
     /// two entries, and an empty list yields no options.
     /// </summary>
     public List<FaqGroupNameIntDto> GroupNames => Faqs!.GroupBy(x => x.GroupName!)
-        .Select(x => x.First()).ToList() ?? new();
+        .Select(x => x.First()).ToList();
     
     private readonly IFaqSectionAdminAppService _faqSectionAdminAppService;
 
